@@ -31,7 +31,7 @@ namespace AxEldaTor.Tests
         }
 
         [Fact]
-        public void Job1_ConnectionAndTelegramTraffic()
+        public void ConnectionAndTelegramTraffic()
         {
             this.ax.notifyconnection += (s, e) => this.Seen(s, "notifyconnection", e.GetType());
             this.ax.TelegramAvailable += (s, e) => this.Seen(s, "TelegramAvailable", e.GetType());
@@ -53,7 +53,7 @@ namespace AxEldaTor.Tests
         }
 
         [Fact]
-        public void Job2_TerminalPowerAndStatusReports()
+        public void TerminalPowerAndStatusReports()
         {
             MaxData max = new MaxData();
             LEO2Data leo2 = new LEO2Data();
@@ -108,7 +108,7 @@ namespace AxEldaTor.Tests
         }
 
         [Fact]
-        public void Job3_ControlErrors()
+        public void ControlErrors()
         {
             this.ax.ZalmetroError += (s, e) => this.Seen(s, "ZalmetroError", e.errorType);
             this.ax.ZalmetroError2 += (s, e) => this.Seen(s, "ZalmetroError2", e.errorType, e.description);
@@ -121,7 +121,7 @@ namespace AxEldaTor.Tests
         }
 
         [Fact]
-        public void Job4_OperatorInputOnATerminal()
+        public void OperatorInputOnATerminal()
         {
             ListClosedData listClosedData = new ListClosedData();
             object itemData = new object();
@@ -154,7 +154,7 @@ namespace AxEldaTor.Tests
         }
 
         [Fact]
-        public void Job5_Faxes()
+        public void Faxes()
         {
             FaxData fax = new FaxData();
             this.ax.FAXReceived += (s, e) => this.Seen(s, "FAXReceived", e.serialNumber, e.faxData);
@@ -167,7 +167,7 @@ namespace AxEldaTor.Tests
         }
 
         [Fact]
-        public void Job6_HermesCommandBlocks()
+        public void HermesCommandBlocks()
         {
             this.ax.HermesCMDBlockReceived += (s, e) => this.Seen(s, "HermesCMDBlockReceived", e.serialNumber, e.service, e.id, e.blockData);
             string blockData = "block";
@@ -176,7 +176,7 @@ namespace AxEldaTor.Tests
         }
 
         [Fact]
-        public void Job7_RefArgumentsGoBackAsTheHandlerLeftThem()
+        public void RefArgumentsGoBackAsTheHandlerLeftThem()
         {
             this.ax.ReceivedTelegram2 += (s, e) => e.telegramData = "telegram answer";
             this.ax.OMTKeyPowerOn += (s, e) => e.keyNumber = "key answer";
@@ -201,7 +201,7 @@ namespace AxEldaTor.Tests
         }
 
         [Fact]
-        public void Job8_EventsWithNoHandlerAreDroppedAndRefArgumentsComeBackUnchanged()
+        public void EventsWithNoHandlerAreDroppedAndRefArgumentsComeBackUnchanged()
         {
             string telegram = "t", keyNumber = "k", description = "d", numInput = "n", listName = "l", scanCodes = "s", keyCodes = "c", cardNumber = "o", blockData = "b";
             this.control.notifyconnection();
